@@ -7,6 +7,7 @@ namespace GARTARO.C1.Localization.Legacy.Components.Tests {
 
         [Theory]
         [InlineData(typeof(DocumentBackupViewResources))]
+        [InlineData(typeof(DocumentRestoreViewResources))]
         public void EveryPropertyReturnsText(Type resources) {
             foreach (var property in resources.GetProperties(BindingFlags.Public | BindingFlags.Static)) {
                 if (property.PropertyType != typeof(string)) {
