@@ -8,6 +8,7 @@ namespace GARTARO.C1.Localization.Legacy.Components.Tests {
         [Theory]
         [InlineData(typeof(DocumentBackupViewResources))]
         [InlineData(typeof(DocumentRestoreViewResources))]
+        [InlineData(typeof(DocumentVerifierViewResources))]
         public void EveryPropertyReturnsText(Type resources) {
             foreach (var property in resources.GetProperties(BindingFlags.Public | BindingFlags.Static)) {
                 if (property.PropertyType != typeof(string)) {
