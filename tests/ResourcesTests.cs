@@ -9,6 +9,7 @@ namespace GARTARO.C1.Localization.Legacy.Components.Tests {
         [InlineData(typeof(DocumentBackupViewResources))]
         [InlineData(typeof(DocumentRestoreViewResources))]
         [InlineData(typeof(DocumentVerifierViewResources))]
+        [InlineData(typeof(IC_Strings))]
         public void EveryPropertyReturnsText(Type resources) {
             foreach (var property in resources.GetProperties(BindingFlags.Public | BindingFlags.Static)) {
                 if (property.PropertyType != typeof(string)) {
